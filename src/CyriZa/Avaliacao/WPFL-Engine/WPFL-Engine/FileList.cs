@@ -1,0 +1,8 @@
+namespace WPFLEngine
+{
+    struct FileList
+    {
+        public string name,other, previewFile, dataFile;
+    };
+
+}

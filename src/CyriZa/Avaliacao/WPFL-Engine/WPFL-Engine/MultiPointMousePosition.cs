@@ -1,0 +1,11 @@
+using System;
+using System.Windows;
+namespace WPFLEngine
+{
+    struct MultiPointMousePosition
+    {
+        public Point pos;
+        public String id;
+    };
+
+}
